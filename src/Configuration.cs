@@ -11,7 +11,7 @@ namespace Mnemonic {
 
         public static string Version() {
             // Rebuilt on each call, so the label follows any change to CurrentLanguage.
-            return "Mnemonic 0." + "2.0 | " + CurrentLanguage.Name;
+            return "Mnemonic 0.2.0 | " + CurrentLanguage.Name;
         }
 
         protected Configuration() {
